@@ -123,15 +123,15 @@ public class CharacterGenerator
     }
     /// <summary>
     /// Destroys the per-object material instances that ResetSkinTextuers created by assigning
-    /// through renderer.material. Part lists always come from the BorderCollie tables, whatever
-    /// skin.typeStr is.
+    /// through renderer.material. The shown parts come from GetPartStr for skin.typeStr, as in
+    /// ResetSkinTextuers; the hidden list comes from the BorderCollie table.
     /// </summary>
     public void GC(DogSkin skin)
     {
         foreach (string partId in skin.partIds)
         {
             int nId = CommonUtils.ParseInt16(partId);
-            string[] skinPart = GetSkinPart(nId, skin.type);
+            string[] skinPart = GetPartStr(skin.typeStr, nId, skin.type);
             if (skinPart != null)
             {
                 foreach (string objName in skinPart)
@@ -193,9 +193,7 @@ public class CharacterGenerator
             Texture resObj = GameUtils.GetResById<Texture>(item.pngId);
             if (null == resObj)
             {
-                // The cached lookup uses item.pngId, but the fetch path is built from itemId. Both
-                // must name the same texture for the cached and fetched results to match.
-                Store.i.GetRes<Texture>(GameUtils.GetResPathById(itemId), PutOnClothes, new object[] { root, partObj, itemId });
+                Store.i.GetRes<Texture>(GameUtils.GetResPathById(item.pngId), PutOnClothes, new object[] { root, partObj, itemId });
             }
             else
             {
