@@ -158,7 +158,7 @@ namespace UnityEngine
         {
             get
             {
-                if (instance == null || instance != sharedMaterial)
+                if (instance != sharedMaterial)
                 {
                     instance = new Material(sharedMaterial);
                     sharedMaterial = instance;
