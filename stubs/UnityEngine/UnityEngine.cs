@@ -161,7 +161,7 @@ namespace UnityEngine
                 if (instance != sharedMaterial)
                 {
                     instance = new Material(sharedMaterial);
-                    sharedMaterial = instance;
+                    sharedMaterials[0] = instance;
                 }
                 return instance;
             }

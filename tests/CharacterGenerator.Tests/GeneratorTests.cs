@@ -131,14 +131,17 @@ public class GeneratorTests
     {
         CharacterGenerator generator = CharacterGenerator.CreateWithConfig();
         GameObject root = PetModel.BuildBorderCollie(generator, 0);
+        SkinnedMeshRenderer hatRenderer = Part(root, "dress/hat01").GetComponent<SkinnedMeshRenderer>();
+        hatRenderer.sharedMesh.subMeshCount = 2;
+        hatRenderer.materials = new Material[] { hatRenderer.sharedMaterial, new Material(hatRenderer.sharedMaterial) };
         generator.ChangeItem(root, "10110001");
         generator.Generate(root);
         Material hat = Part(root, "dress/hat01").renderer.sharedMaterial;
         generator.PostGenerate(root);
 
         SkinnedMeshRenderer merged = root.GetComponent<SkinnedMeshRenderer>();
-        Assert.Equal(12, merged.sharedMesh.subMeshCount);
-        Assert.Equal(12, merged.materials.Length);
+        Assert.Equal(13, merged.sharedMesh.subMeshCount);
+        Assert.Equal(merged.sharedMesh.subMeshCount, merged.materials.Length);
         Assert.Equal(12, merged.bones.Length);
         Assert.Contains(hat, merged.materials);
         Assert.DoesNotContain(Part(root, "dress/hat02").renderer.sharedMaterial, merged.materials);
