@@ -124,7 +124,8 @@ public class CharacterGenerator
     /// <summary>
     /// Destroys the per-object material instances that ResetSkinTextuers created by assigning
     /// through renderer.material. The shown parts come from GetPartStr for skin.typeStr, as in
-    /// ResetSkinTextuers; the hidden list comes from the BorderCollie table.
+    /// ResetSkinTextuers; the hidden list comes from the Dog table for a Dog skin, else from the
+    /// BorderCollie table.
     /// </summary>
     public void GC(DogSkin skin)
     {
@@ -146,7 +147,7 @@ public class CharacterGenerator
                     Tool.Destroy(obj.renderer.material);
                 }
             }
-            skinPart = GetSkinHidenPart(nId, skin.type);
+            skinPart = skin.typeStr == "Dog" ? GetDogSkinHidenPart(nId, skin.type) : GetSkinHidenPart(nId, skin.type);
             if (skinPart != null)
             {
                 foreach (string objName in skinPart)
