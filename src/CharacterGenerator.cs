@@ -258,15 +258,15 @@ public class CharacterGenerator
     /// </summary>
     public GameObject PostGenerate(GameObject root)
     {
-        float aTime = Time.realtimeSinceStartup;
-        List<CombineInstance> list0 = new List<CombineInstance>();
-        List<Material> list1 = new List<Material>();
-        List<Transform> list2 = new List<Transform>();
-        List<Transform> list3 = new List<Transform>();
-        GameUtils.GetGameObjectActiveParts(root.transform, ref list3);
-        foreach (Transform tranform in list3)
+        float startTime = Time.realtimeSinceStartup;
+        List<CombineInstance> combineInstances = new List<CombineInstance>();
+        List<Material> materials = new List<Material>();
+        List<Transform> bones = new List<Transform>();
+        List<Transform> activeParts = new List<Transform>();
+        GameUtils.GetGameObjectActiveParts(root.transform, ref activeParts);
+        foreach (Transform part in activeParts)
         {
-            SkinnedMeshRenderer selectedRenderer = tranform.GetComponent<SkinnedMeshRenderer>();
+            SkinnedMeshRenderer selectedRenderer = part.GetComponent<SkinnedMeshRenderer>();
             if (null == selectedRenderer)
             {
                 continue;
@@ -274,24 +274,22 @@ public class CharacterGenerator
             // The material list is built in the same order as the submesh instances below. Because
             // CombineMeshes keeps submeshes separate, material i lines up with merged submesh i.
             // This holds only while each renderer has one material per submesh.
-            list1.AddRange(selectedRenderer.materials);
+            materials.AddRange(selectedRenderer.materials);
             // One CombineInstance per submesh keeps each part's submeshes distinct. For example,
             // two renderers with 1 and 2 submeshes give 3 instances and need 3 materials.
             for (int subMeshIndex = 0; subMeshIndex < selectedRenderer.sharedMesh.subMeshCount; subMeshIndex++)
             {
-                CombineInstance ci;
-                ci = new CombineInstance();
+                CombineInstance ci = new CombineInstance();
                 ci.mesh = selectedRenderer.sharedMesh;
                 ci.subMeshIndex = subMeshIndex;
-                list0.Add(ci);
+                combineInstances.Add(ci);
             }
             // Bones are appended per renderer in the same order as the meshes. The combined mesh's
             // bone weights index into this concatenated array, so shared bones appear once per
             // renderer that uses them.
-            Transform[] bones = selectedRenderer.bones;
-            foreach (Transform t in bones)
+            foreach (Transform bone in selectedRenderer.bones)
             {
-                list2.Add(t);
+                bones.Add(bone);
             }
             // The source part is switched off after it is collected. The merged root renderer then
             // draws it alone, instead of drawing it twice.
@@ -305,10 +303,10 @@ public class CharacterGenerator
         // mergeSubMeshes is false so that each part keeps its own material. useMatrices is false,
         // so the vertices keep their mesh-local coordinates and skinning positions them through
         // the bones.
-        rootRenderer.sharedMesh.CombineMeshes(list0.ToArray(), false, false);
-        rootRenderer.bones = list2.ToArray();
-        rootRenderer.materials = list1.ToArray();
-        Debug.Log("Generating character took: " + root.gameObject.name + "          " + (Time.realtimeSinceStartup - aTime) * 1000f + " ms");
+        rootRenderer.sharedMesh.CombineMeshes(combineInstances.ToArray(), false, false);
+        rootRenderer.bones = bones.ToArray();
+        rootRenderer.materials = materials.ToArray();
+        Debug.Log("Generating character took: " + root.gameObject.name + "          " + (Time.realtimeSinceStartup - startTime) * 1000f + " ms");
         return root;
     }
     #region PART STR ARR
