@@ -73,8 +73,8 @@ public class CharacterGenerator
             int nId = CommonUtils.ParseInt16(partId);
             
             // Species other than Dog and BorderCollie get a fixed object list that does not depend
-            // on the id. So every part id on such a skin, including eye parts, resolves to the
-            // same object and gets the skin material.
+            // on the id. So every part id on such a skin resolves to the same object, which gets
+            // the eye material for an eye part id and the skin material for any other.
             string[] skinPart=GetPartStr(skin.typeStr, nId, skin.type);
             if (skinPart != null)
             {
@@ -85,9 +85,9 @@ public class CharacterGenerator
                     {
                         continue;
                     }
-                    int type = (CommonUtils.ParseInt16(partId)) & ItemConstants.PART_MODEL_MASK;
+                    int partModel = nId & ItemConstants.PART_MODEL_MASK;
                     
-                    if (type == ItemConstants.PART_MODEL_IDX_EYE)
+                    if (partModel == ItemConstants.PART_MODEL_IDX_EYE)
                     {
                         obj.renderer.material = skin.eyeMat;
                     }
