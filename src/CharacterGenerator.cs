@@ -1124,9 +1124,9 @@ public class CharacterGenerator
                                                    "dress/nvmaomaozi_03","dress/calotte"
                         };
                         break;
-                    // This is a literal index that hides every hat in the list, with no item part
-                    // shown for it in GetItemPart.
-                    case 0x10110000:
+                    // The head slot's own value hides every hat in the list. No part index (the
+                    // low 16 bits) can equal it, and GetItemPart shows no part for it.
+                    case ItemConstants.PART_MODEL_IDX_HEAD:
                         hideParts = new string[] { "dress/hat01", "dress/hat02", "dress/hat03", "dress/hat04", "dress/hat05","dress/hat06",
                                                    "dress/hat07", "dress/huangguan", "dress/leifangmao", "dress/moshumao", "dress/shatanmao", "dress/shayumao",
                                                    "dress/Hat_TouJie", "dress/Hat_red", "dress/Hat_JinGu", "dress/OKbeng","dress/Bcatmaozi_01","dress/Bcatmaozi_jieri",
